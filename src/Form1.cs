@@ -186,15 +186,15 @@ namespace TorusRotation
         }
 
         /// <summary>
-        /// Empty text falls back to one iteration.
+        /// Empty or non-numeric text falls back to one iteration.
         /// </summary>
         private void repeat_textbox_TextChanged(object sender, EventArgs e)
         {
-            if (repeat_textbox.Text == "")
+            int n;
+            if (!Int32.TryParse(repeat_textbox.Text, out n))
                 num_of_iteration = 1;
             else
             {
-                int n = Int32.Parse(repeat_textbox.Text);
                 num_of_iteration = n;
             }
         }
@@ -213,6 +213,7 @@ namespace TorusRotation
 
         private void reset_button_Click(object sender, EventArgs e)
         {
+            torus.Dispose();
             // A clone, so later resets still start from an untouched original.
             torus = (Bitmap)original.Clone();
             count = 0;
@@ -282,55 +283,55 @@ namespace TorusRotation
         /// </summary>
         private void torus_velocity_x_textbox_TextChanged(object sender, EventArgs e)
         {
-            if (torus_velocity_x_textbox.Text == "")
+            int n;
+            if (!Int32.TryParse(torus_velocity_x_textbox.Text, out n))
                 v_torus.X = 0;
             else
             {
-                int n = Int32.Parse(torus_velocity_x_textbox.Text);
                 v_torus.X = n;
             }
         }
 
         private void torus_velocity_y_textbox_TextChanged(object sender, EventArgs e)
         {
-            if (torus_velocity_y_textbox.Text == "")
+            int n;
+            if (!Int32.TryParse(torus_velocity_y_textbox.Text, out n))
                 v_torus.Y = 0;
             else
             {
-                int n = Int32.Parse(torus_velocity_y_textbox.Text);
                 v_torus.Y = n;
             }
         }
 
         private void region_velocity_x_textbox_TextChanged(object sender, EventArgs e)
         {
-            if (region_velocity_x_textbox.Text == "")
+            int n;
+            if (!Int32.TryParse(region_velocity_x_textbox.Text, out n))
                 v_region.X = 0;
             else
             {
-                int n = Int32.Parse(region_velocity_x_textbox.Text);
                 v_region.X = n;
             }
         }
 
         private void region_velocity_y_textbox_TextChanged(object sender, EventArgs e)
         {
-            if (region_velocity_y_textbox.Text == "")
+            int n;
+            if (!Int32.TryParse(region_velocity_y_textbox.Text, out n))
                 v_region.Y = 0;
             else
             {
-                int n = Int32.Parse(region_velocity_y_textbox.Text);
                 v_region.Y = n;
             }
         }
 
         private void region_topleft_x_textbox_TextChanged(object sender, EventArgs e)
         {
-            if (region_topleft_x_textbox.Text == "")
+            int n;
+            if (!Int32.TryParse(region_topleft_x_textbox.Text, out n))
                 region.X = 0;
             else
             {
-                int n = Int32.Parse(region_topleft_x_textbox.Text);
                 region.X = n;
             }
             // Region edits trigger update so the green patch follows the new coordinates while
@@ -340,11 +341,11 @@ namespace TorusRotation
 
         private void region_topleft_y_textbox_TextChanged(object sender, EventArgs e)
         {
-            if (region_topleft_y_textbox.Text == "")
+            int n;
+            if (!Int32.TryParse(region_topleft_y_textbox.Text, out n))
                 region.Y = 0;
             else
             {
-                int n = Int32.Parse(region_topleft_y_textbox.Text);
                 region.Y = n;
             }
 
@@ -353,11 +354,11 @@ namespace TorusRotation
 
         private void region_width_textbox_TextChanged(object sender, EventArgs e)
         {
-            if (region_width_textbox.Text == "")
+            int n;
+            if (!Int32.TryParse(region_width_textbox.Text, out n))
                 region_width = 0;
             else
             {
-                int n = Int32.Parse(region_width_textbox.Text);
                 region_width = n;
             }
 
@@ -366,11 +367,11 @@ namespace TorusRotation
 
         private void region_height_textbox_TextChanged(object sender, EventArgs e)
         {
-            if (region_height_textbox.Text == "")
+            int n;
+            if (!Int32.TryParse(region_height_textbox.Text, out n))
                 region_height = 0;
             else
             {
-                int n = Int32.Parse(region_height_textbox.Text);
                 region_height = n;
             }
             update();
@@ -506,8 +507,8 @@ namespace TorusRotation
 
             red_area = 0;
             blue_area = 0;
-            // A fixed label value; the map above always takes ten steps.
-            count = 500;
+            // The map above takes ten steps.
+            count = 10;
 
             indicator_textbox.Text = "After " + count + " iteration(s)";
 

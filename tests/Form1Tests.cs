@@ -81,29 +81,29 @@ namespace TorusRotation.Tests
         }
 
         [Test]
-        public void EmptyBoxesFallBackToZeroVelocityAndWidth()
+        public void BoxesWithoutANumberFallBackToZeroVelocityAndRegion()
         {
             SetRegion("0", "0", "10", "10");
             SetVelocities("7", "7");
-            SetVelocities("", "");
+            SetVelocities("-", "-");
             Press("apply_button");
             AssertShows(1, 62500, 0);
 
             Type("region_velocity_x_textbox", "5");
-            Type("region_width_textbox", "");
+            SetRegion("-", "-", "-", "-");
             Press("apply_button");
             AssertShows(2, 62500, 0);
         }
 
         [Test]
-        public void OkRunsTheTypedNumberOfIterationsOrOneWhenEmpty()
+        public void OkRunsTheTypedNumberOfIterationsOrOneWithoutANumber()
         {
             SetRegion("0", "0", "10", "10");
             Type("repeat_textbox", "2");
             Press("OK_button");
             AssertShows(2, 62300, 200);
 
-            Type("repeat_textbox", "");
+            Type("repeat_textbox", "-");
             Press("OK_button");
             AssertShows(3, 62200, 300);
         }
@@ -123,7 +123,7 @@ namespace TorusRotation.Tests
             SetRegion("0", "0", "10", "10");
             Press("irrational_button");
             int red = int.Parse(form.Controls["red_area_text"].Text);
-            Assert.AreEqual("After 500 iteration(s)", form.Controls["indicator_textbox"].Text);
+            Assert.AreEqual("After 10 iteration(s)", form.Controls["indicator_textbox"].Text);
             Assert.AreEqual(62500, ((ProgressBar)form.Controls["progressBar"]).Value);
             Assert.AreEqual(62500, red + int.Parse(form.Controls["blue_area_text"].Text));
             Assert.Greater(red, 0);
