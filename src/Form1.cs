@@ -444,8 +444,6 @@ namespace TorusRotation
 
         private Point irrational_rotation(Point p)
         {
-            Point new_p;
-
             // About 59.40 and 50.23 per step outside the region, so ten such steps shift a point
             // by about 594 and 502 pixels.
             double vector1 = 42 * Math.Sqrt(2);
@@ -453,8 +451,8 @@ namespace TorusRotation
             double vector3 = 15 * Math.Sqrt(2);
             double vector4 = -14 * Math.Sqrt(3);
 
-            double new_x = (double)p.X;
-            double new_y = (double)p.Y;
+            double new_x = p.X;
+            double new_y = p.Y;
 
             // The running position stays unwrapped; only the copy passed to isRegion is wrapped,
             // and the region test uses that copy.
@@ -473,8 +471,7 @@ namespace TorusRotation
             }
             // The cast truncates toward zero before the final wrap, so a coordinate of -3.7
             // becomes -3.
-            new_p = TorusF(new Point((int)new_x, (int)new_y));
-            return new_p;
+            return TorusF(new Point((int)new_x, (int)new_y));
         }
 
         private void irrational_button_Click(object sender, EventArgs e)
