@@ -394,62 +394,62 @@ namespace TorusRotation
         /// </summary>
         private double[] torus_function(double X, double Y)
         {
-            double[] x = new double[2];
-            x[0] = X;
-            x[1] = Y;
+            double[] p = new double[2];
+            p[0] = X;
+            p[1] = Y;
 
             int i = 1;
             double Y_1 = TORUS_Y + torus.Height;
             double X_1 = TORUS_X + torus.Width;
 
-            while (x[1] < TORUS_Y || x[1] >= Y_1)
+            while (p[1] < TORUS_Y || p[1] >= Y_1)
             {
-                if (x[1] >= TORUS_Y)
+                if (p[1] >= TORUS_Y)
                 {
-                    if (x[1] - torus.Height * i < Y_1)
-                        x[1] -= torus.Height * i;
+                    if (p[1] - torus.Height * i < Y_1)
+                        p[1] -= torus.Height * i;
                     else
                         i++;
                 }
                 else
                 {
-                    if (x[1] + torus.Height * i >= TORUS_Y)
-                        x[1] += torus.Height * i;
+                    if (p[1] + torus.Height * i >= TORUS_Y)
+                        p[1] += torus.Height * i;
                     else
                         i++;
                 }
             }
 
             i = 1;
-            while (x[0] < TORUS_X || x[0] >= X_1)
+            while (p[0] < TORUS_X || p[0] >= X_1)
             {
-                if (x[0] >= TORUS_X)
+                if (p[0] >= TORUS_X)
                 {
-                    if (x[0] - torus.Width * i < X_1)
-                        x[0] -= torus.Width * i;
+                    if (p[0] - torus.Width * i < X_1)
+                        p[0] -= torus.Width * i;
                     else
                         i++;
                 }
                 else
                 {
-                    if (x[0] + torus.Width * i >= TORUS_X)
-                        x[0] += torus.Width * i;
+                    if (p[0] + torus.Width * i >= TORUS_X)
+                        p[0] += torus.Width * i;
                     else
                         i++;
                 }
             }
 
-            return x;
+            return p;
         }
 
         private Point irrational_rotation(Point p)
         {
             // About 59.40 and 50.23 per step outside the region, so ten such steps shift a point
             // by about 594 and 502 pixels.
-            double vector1 = 42 * Math.Sqrt(2);
-            double vector2 = 29 * Math.Sqrt(3);
-            double vector3 = 15 * Math.Sqrt(2);
-            double vector4 = -14 * Math.Sqrt(3);
+            double v_torus_x = 42 * Math.Sqrt(2);
+            double v_torus_y = 29 * Math.Sqrt(3);
+            double v_region_x = 15 * Math.Sqrt(2);
+            double v_region_y = -14 * Math.Sqrt(3);
 
             double new_x = p.X;
             double new_y = p.Y;
@@ -460,13 +460,13 @@ namespace TorusRotation
             {
                 if (isRegion(torus_function(new_x, new_y)))
                 {
-                    new_x = new_x + vector3;
-                    new_y = new_y + vector4;
+                    new_x = new_x + v_region_x;
+                    new_y = new_y + v_region_y;
                 }
                 else
                 {
-                    new_x = new_x + vector1;
-                    new_y = new_y + vector2;
+                    new_x = new_x + v_torus_x;
+                    new_y = new_y + v_torus_y;
                 }
             }
             // The cast truncates toward zero before the final wrap, so a coordinate of -3.7
